@@ -1,0 +1,21 @@
+using System;
+
+namespace Agendamento
+{
+    public class Agenda
+    {
+        private DateTime inicio;
+        private DateTime fim;
+        private DateTime inicioIntervao;
+        private DateTime fimIntervalo;
+        private int duracao;
+        private DateTime horarioAtual;
+
+        public Agenda(DateTime inicio, DateTime fim, DateTime inicioIntervalo, DateTime fimIntervalo, int duracao) {}
+
+        public string teste()
+        {
+            return "Maria L. Souza";
+        }
+    }
+}

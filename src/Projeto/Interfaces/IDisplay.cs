@@ -1,0 +1,6 @@
+namespace Agendamento.Interfaces { 
+    public interface IDisplay
+    {
+        void receberDados(string dados);
+    }
+}
