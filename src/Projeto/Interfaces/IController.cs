@@ -1,0 +1,5 @@
+namespace Agendamento.Interfaces {
+    public interface IController
+    {
+    }
+}
