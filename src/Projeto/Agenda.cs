@@ -11,7 +11,14 @@ namespace Agendamento
         private int duracao;
         private DateTime horarioAtual;
 
-        public Agenda(DateTime inicio, DateTime fim, DateTime inicioIntervalo, DateTime fimIntervalo, int duracao) {}
+        public Agenda(DateTime inicio, DateTime fim, DateTime inicioIntervalo, DateTime fimIntervalo, int duracao)
+        {
+            this.inicio = inicio;
+            this.fim = fim;
+            this.inicioIntervao = inicioIntervalo;
+            this.fimIntervalo = fimIntervalo;
+            this.duracao = duracao;
+        }
 
         public string teste()
         {
