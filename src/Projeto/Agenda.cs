@@ -6,7 +6,7 @@ namespace Agendamento
     {
         private DateTime inicio;
         private DateTime fim;
-        private DateTime inicioIntervao;
+        private DateTime inicioIntervalo;
         private DateTime fimIntervalo;
         private int duracao;
         private DateTime horarioAtual;
@@ -15,7 +15,7 @@ namespace Agendamento
         {
             this.inicio = inicio;
             this.fim = fim;
-            this.inicioIntervao = inicioIntervalo;
+            this.inicioIntervalo = inicioIntervalo;
             this.fimIntervalo = fimIntervalo;
             this.duracao = duracao;
         }
